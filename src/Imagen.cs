@@ -45,8 +45,8 @@ namespace Wallpaper
 
 
         /// <summary>
-        /// Set only from the constructor argument; nothing here enforces uniqueness or a positive
-        /// value.
+        /// Set from the constructor argument and replaceable afterwards; nothing here enforces
+        /// uniqueness or a positive value.
         /// </summary>
         public int _id { get; set; }
 
